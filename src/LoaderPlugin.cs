@@ -6,6 +6,7 @@ using HarmonyLib;
 using OtherLoader;
 
 namespace elvavel.Loading{
+    [BepInPlugin("elvavel.1911", "1911", "1.0.0")]
     public class LoaderPlugin:BaseUnityPlugin{
         /// <summary>
         /// Hides the inherited instance Logger so static code can log; Awake fills it before
